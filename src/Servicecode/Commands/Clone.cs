@@ -1,0 +1,174 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Alnetro.SI.Servicecode.Commands {
+	/// <summary>
+	/// <para>Clone.</para>
+	/// </summary>
+	/// <java-name>
+	/// com/alnetro/si/servicecode/commands/Clone
+	/// </java-name>
+	[global::Android.Runtime.Register ("com/alnetro/si/servicecode/commands/Clone", DoNotGenerateAcw=true)]
+	public class Clone : global::Java.Lang.Object, global::Com.Alnetro.SI.Servicecode.Commands.ICommand {
+		/// <summary>
+		/// <para> The command ID.</para>
+		/// </summary>
+		/// <java-name>
+		/// COMMAND_ID
+		/// </java-name>
+		[global::Android.Runtime.Register ("COMMAND_ID")]
+		public const string CommandId = (string) "clone";
+
+		/// <summary>
+		/// Cached class reference for Clone, shared by its constructor and methods.
+		/// </summary>
+		static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/alnetro/si/servicecode/commands/Clone", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Clone); }
+		}
+
+		protected Clone (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.alnetro.si.servicecode.commands']/class[@name='Clone']/constructor[@name='Clone' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public Clone () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Activation from Java supplies the handle first, in which case construction is
+			// skipped.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+
+				// Managed subclasses are instantiated through their own Java class instead of the
+				// cached Clone constructor.
+				if (GetType () != typeof (Clone)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "()V"),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		static Delegate cb_getID;
+#pragma warning disable 0169
+		static Delegate GetGetIDHandler ()
+		{
+			if (cb_getID == null)
+				cb_getID = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetID);
+			return cb_getID;
+		}
+
+		/// <summary>
+		/// Bridge for Java getID calls on managed subclasses; the returned string reference belongs
+		/// to the caller.
+		/// </summary>
+		static IntPtr n_GetID (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Alnetro.SI.Servicecode.Commands.Clone __this = global::Java.Lang.Object.GetObject<global::Com.Alnetro.SI.Servicecode.Commands.Clone> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.ID);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getID;
+		/// <summary>
+		/// <para> The command ID.</para>
+		/// </summary>
+		/// <java-name>
+/// com/alnetro/si/servicecode/commands/Clone/getID
+		/// </java-name>
+		public virtual unsafe string ID {
+			[Register ("getID", "()Ljava/lang/String;", "GetGetIDHandler")]
+			get {
+				if (id_getID == IntPtr.Zero)
+					id_getID = JNIEnv.GetMethodID (class_ref, "getID", "()Ljava/lang/String;");
+
+				// Nonvirtual dispatch for subclasses prevents infinite recursion when an override
+				// calls the base ID.
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getID), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getID", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate cb_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetExecute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_Handler ()
+		{
+			if (cb_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_ == null)
+				cb_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_Execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_);
+			return cb_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_;
+		}
+
+		/// <summary>
+		/// Managed Execute runs for a Java caller, and its edits to the array elements are copied
+		/// back to the Java array.
+		/// </summary>
+		static void n_Execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_environment, IntPtr native_parameters)
+		{
+			global::Com.Alnetro.SI.Servicecode.Commands.Clone __this = global::Java.Lang.Object.GetObject<global::Com.Alnetro.SI.Servicecode.Commands.Clone> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Alnetro.SI.Servicecode.Sandbox environment = global::Java.Lang.Object.GetObject<global::Com.Alnetro.SI.Servicecode.Sandbox> (native_environment, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object[] parameters = (global::Java.Lang.Object[]) JNIEnv.GetArray (native_parameters, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Object));
+			__this.Execute (environment, parameters);
+			if (parameters != null)
+				JNIEnv.CopyArray (parameters, native_parameters);;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.alnetro.si.servicecode.commands']/class[@name='Clone']/method[@name='execute' and count(parameter)=2 and parameter[1][@type='com.alnetro.si.servicecode.Sandbox'] and parameter[2][@type='java.lang.Object[]']]"
+		[Register ("execute", "(Lcom/alnetro/si/servicecode/Sandbox;[Ljava/lang/Object;)V", "GetExecute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_Handler")]
+		public virtual unsafe void Execute (global::Com.Alnetro.SI.Servicecode.Sandbox environment, global::Java.Lang.Object[] parameters)
+		{
+			if (id_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "execute", "(Lcom/alnetro/si/servicecode/Sandbox;[Ljava/lang/Object;)V");
+
+			// A temporary Java copy of the parameters is passed to Java and released in the
+			// finally block.
+			IntPtr native_parameters = JNIEnv.NewArray (parameters);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (environment);
+				__args [1] = new JValue (native_parameters);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_execute_Lcom_alnetro_si_servicecode_Sandbox_arrayLjava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Lcom/alnetro/si/servicecode/Sandbox;[Ljava/lang/Object;)V"), __args);
+			} finally {
+				// Element changes made on the Java side return to the managed array before the
+				// local reference is deleted. KeepAlive keeps the arguments alive until the call
+				// completes.
+				if (parameters != null) {
+					JNIEnv.CopyArray (native_parameters, parameters);
+					JNIEnv.DeleteLocalRef (native_parameters);
+					GC.KeepAlive (environment);
+					GC.KeepAlive (parameters);
+				}
+			}
+		}
+
+	}
+}
