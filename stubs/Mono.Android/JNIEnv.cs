@@ -203,11 +203,16 @@ namespace Android.Runtime {
 			// NewObjectA already ran the constructor.
 		}
 
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId) => StartCreateInstance (jclass, constructorId, null);
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId) {}
+
 		const string NoAcw = "Managed subclasses of Java types need generated Java callable wrappers, which this runtime does not make.";
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
 			=> throw new NotSupportedException (NoAcw);
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 			=> throw new NotSupportedException (NoAcw);
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, null);
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, null);
 
 		public static IntPtr NewString (string text)
 		{

@@ -98,6 +98,9 @@ namespace Java.Lang {
 		public static T GetObject<T> (IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) GetObject (handle, transfer, typeof (T));
 
+		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> GetObject<T> (handle, transfer);
+
 		public static IJavaObject GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
 			if (handle == IntPtr.Zero)
