@@ -4,14 +4,10 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 using Com.Alnetro.SI;
-using Com.Alnetro.SI.Exception;
 using Com.Alnetro.SI.Interfaces;
 using Com.Alnetro.SI.Interfaces.Basic;
-using Com.Alnetro.SI.Interfaces.Other;
 using Com.Alnetro.SI.Interfaces.PlatformSpecific;
 using Com.Alnetro.SI.Types;
-using Com.Alnetro.SI.Types.Geo;
-using Android.Util;
 namespace Com.Alnetro.SI.Services {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.alnetro.si.services']/class[@name='Vimeo']"
 	[global::Android.Runtime.Register ("com/alnetro/si/services/Vimeo", DoNotGenerateAcw=true)]
