@@ -1,0 +1,16 @@
+// Stand-in for the SDK's interface of the social services (a page's posts and connections); the
+// social base (com.alnetro.si.services.base.SocialBase) does the work.
+package com.alnetro.si.interfaces;
+
+import java.io.InputStream;
+import java.util.List;
+
+public interface Social {
+    List<String> getConnections();
+
+    void postUpdate(String content);
+
+    void postImage(String message, InputStream image);
+
+    void postVideo(String message, InputStream video, long size, String mimeType);
+}

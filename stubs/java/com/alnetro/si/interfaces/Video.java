@@ -1,0 +1,23 @@
+// Stand-in for the SDK's interface of the video services; the video base
+// (com.alnetro.si.services.base.VideoBase) does the work.
+package com.alnetro.si.interfaces;
+
+import com.alnetro.si.types.ChannelMetaData;
+import com.alnetro.si.types.VideoMetaData;
+import java.io.InputStream;
+import java.util.List;
+
+public interface Video {
+    VideoMetaData uploadVideo(String title, String description, InputStream stream, long size, String channelId,
+            String mimeType);
+
+    VideoMetaData getVideo(String videoId);
+
+    ChannelMetaData getChannel(String channelId);
+
+    ChannelMetaData getOwnChannel();
+
+    List<VideoMetaData> searchVideos(String query, long offset, long limit);
+
+    List<VideoMetaData> listVideosForChannel(String channelId, long offset, long limit);
+}
