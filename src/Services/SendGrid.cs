@@ -214,6 +214,45 @@ namespace Com.Alnetro.SI.Services {
 		/// same lazy lookup pattern as the other methods.
 		/// </summary>
 		static IntPtr id_sendEmail_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_;
+		[Register ("sendEmail", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/util/List;Ljava/util/List;)V", "")]
+		public unsafe void SendEmail (string fromAddress, string fromName, global::System.Collections.Generic.IList<string> toAddresses, string subject, string textBody, string htmlBody, global::System.Collections.Generic.IList<string> ccAddresses, global::System.Collections.Generic.IList<string> bccAddresses, global::System.Collections.Generic.IList<global::Com.Alnetro.SI.Types.Attachment> attachments)
+		{
+			if (id_sendEmail_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_ == IntPtr.Zero)
+				id_sendEmail_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "sendEmail", "(Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/util/List;Ljava/util/List;Ljava/util/List;)V");
+			IntPtr native_fromAddress = JNIEnv.NewString (fromAddress);
+			IntPtr native_fromName = JNIEnv.NewString (fromName);
+			IntPtr native_toAddresses = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (toAddresses);
+			IntPtr native_subject = JNIEnv.NewString (subject);
+			IntPtr native_textBody = JNIEnv.NewString (textBody);
+			IntPtr native_htmlBody = JNIEnv.NewString (htmlBody);
+			IntPtr native_ccAddresses = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (ccAddresses);
+			IntPtr native_bccAddresses = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (bccAddresses);
+			IntPtr native_attachments = global::Android.Runtime.JavaList<global::Com.Alnetro.SI.Types.Attachment>.ToLocalJniHandle (attachments);
+			try {
+				JValue* __args = stackalloc JValue [9];
+				__args [0] = new JValue (native_fromAddress);
+				__args [1] = new JValue (native_fromName);
+				__args [2] = new JValue (native_toAddresses);
+				__args [3] = new JValue (native_subject);
+				__args [4] = new JValue (native_textBody);
+				__args [5] = new JValue (native_htmlBody);
+				__args [6] = new JValue (native_ccAddresses);
+				__args [7] = new JValue (native_bccAddresses);
+				__args [8] = new JValue (native_attachments);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_sendEmail_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_util_List_Ljava_util_List_Ljava_util_List_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_fromAddress);
+				JNIEnv.DeleteLocalRef (native_fromName);
+				JNIEnv.DeleteLocalRef (native_toAddresses);
+				JNIEnv.DeleteLocalRef (native_subject);
+				JNIEnv.DeleteLocalRef (native_textBody);
+				JNIEnv.DeleteLocalRef (native_htmlBody);
+				JNIEnv.DeleteLocalRef (native_ccAddresses);
+				JNIEnv.DeleteLocalRef (native_bccAddresses);
+				JNIEnv.DeleteLocalRef (native_attachments);
+				GC.KeepAlive (attachments);
+			}
+		}
 
 		static Delegate cb_useAdvancedAuthentication;
 #pragma warning disable 0169
