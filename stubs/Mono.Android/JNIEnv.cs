@@ -105,7 +105,7 @@ namespace Android.Runtime {
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Call<float> (CallFloatMethodA, jobject, jmethod, null);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Call<double> (CallDoubleMethodA, jobject, jmethod, null);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call<double> (CallDoubleMethodA, jobject, jmethod, parms);
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, null);
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => CallVoidMethod (jobject, jmethod, (JValue*) null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
 		{
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) Fn (CallVoidMethodA)) (E, jobject, jmethod, parms);
@@ -122,7 +122,7 @@ namespace Android.Runtime {
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<long> (CallLongMethodA, jobject, jclass, jmethod, parms);
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual<double> (CallDoubleMethodA, jobject, jclass, jmethod, null);
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual<double> (CallDoubleMethodA, jobject, jclass, jmethod, parms);
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualVoidMethod (jobject, jclass, jmethod, null);
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtualVoidMethod (jobject, jclass, jmethod, (JValue*) null);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
 			((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) Fn (CallVoidMethodA + NonvirtualOffset)) (E, jobject, jclass, jmethod, parms);
@@ -203,7 +203,7 @@ namespace Android.Runtime {
 			// NewObjectA already ran the constructor.
 		}
 
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId) => StartCreateInstance (jclass, constructorId, null);
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId) => StartCreateInstance (jclass, constructorId, (JValue*) null);
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId) {}
 
 		const string NoAcw = "Managed subclasses of Java types need generated Java callable wrappers, which this runtime does not make.";
@@ -211,8 +211,20 @@ namespace Android.Runtime {
 			=> throw new NotSupportedException (NoAcw);
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 			=> throw new NotSupportedException (NoAcw);
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, null);
-		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, null);
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, (JValue*) null);
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, (JValue*) null);
+
+		// The JValue[] forms, as Mono.Android has them, pin the array and call the JValue* form.
+		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) return CallObjectMethod (jobject, jmethod, p); }
+		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) return CallBooleanMethod (jobject, jmethod, p); }
+		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) CallVoidMethod (jobject, jmethod, p); }
+		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualObjectMethod (jobject, jclass, jmethod, p); }
+		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) return CallNonvirtualBooleanMethod (jobject, jclass, jmethod, p); }
+		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue [] parms) { fixed (JValue* p = parms) CallNonvirtualVoidMethod (jobject, jclass, jmethod, p); }
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, JValue [] constructorParameters) { fixed (JValue* p = constructorParameters) return StartCreateInstance (jclass, constructorId, p); }
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, JValue [] constructorParameters) {}
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue [] constructorParameters) => throw new NotSupportedException (NoAcw);
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue [] constructorParameters) => throw new NotSupportedException (NoAcw);
 
 		public static IntPtr NewString (string text)
 		{
