@@ -7,9 +7,7 @@ using System.Text;
 using Com.Alnetro.SI.Interfaces;
 using Java.Util;
 using Com.Alnetro.SI.Types;
-using Java.Net;
 using Java.IO;
-using Org.Json;
 using Android.Runtime;
 
 namespace Com.Alnetro.SI.Services {
