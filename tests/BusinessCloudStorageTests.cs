@@ -56,7 +56,7 @@ namespace Tests {
 		{
 			var storage = NewStorage ();
 			var bucket = storage.CreateBucket ("logs");
-			foreach (var name in new [] { "web/b.log", "other.log", "web-old.log", "web/a.log" })
+			foreach (var name in new [] { "web/b.log", "other.log", "web-old.log", "www.log", "web/a.log" })
 				Upload (storage, bucket, name, name);
 
 			Assert.Equal (new [] { "web/a.log", "web/b.log" }, storage.ListFilesWithPrefix (bucket, "web/").Select (f => f.FileName));
