@@ -43,6 +43,55 @@ namespace Tests {
 
 		static MemoryStream Bytes (int count) => new MemoryStream (Enumerable.Range (0, count).Select (i => (byte) i).ToArray ());
 
+		const string Places = @"[
+			{""name"": ""Corner Cafe"", ""latitude"": 52.5205, ""longitude"": 13.4050, ""categories"": [""cafe""], ""address"": ""Main Street 1"", ""phone"": ""+49 30 1234""},
+			{""name"": ""Book Shop"", ""latitude"": 52.5210, ""longitude"": 13.4050, ""categories"": [""shop"", ""books""]},
+			{""name"": ""Cafe Far Away"", ""latitude"": 52.5300, ""longitude"": 13.4050, ""categories"": [""cafe""]},
+			{""name"": ""City Museum"", ""latitude"": 52.5200, ""longitude"": 13.4100, ""categories"": [""museum""]}
+		]";
+
+		// The point searched from; the places lie 56 m, 111 m, 1112 m and 339 m away from it.
+		static IList<POI> Search (IPointsOfInterest service, long radius, string term = null, IList<string> categories = null)
+			=> service.GetNearbyPOIs (new Java.Lang.Double (52.5200), new Java.Lang.Double (13.4050), new Java.Lang.Long (radius), term, categories);
+
+		public static IEnumerable<object []> PlacesServices => new [] {
+			new object [] { (Func<IPointsOfInterest>) (() => new Foursquare (Application.Context, "client-id", "client-secret")) },
+			new object [] { (Func<IPointsOfInterest>) (() => new GooglePlaces (Application.Context, "api-key")) },
+			new object [] { (Func<IPointsOfInterest>) (() => new Yelp (Application.Context, "api-key")) },
+		};
+
+		[Theory]
+		[MemberData (nameof (PlacesServices))]
+		public void NearbyPlacesComeNearestFirst (Func<IPointsOfInterest> create)
+		{
+			SetJavaProperty ("alnetro.si.placesFile", WriteDataFile (Places));
+
+			IList<POI> found = Search (create (), 500);
+
+			Assert.Equal (new [] { "Corner Cafe", "Book Shop", "City Museum" }, found.Select (p => p.Name));
+			POI cafe = found [0];
+			Assert.Equal ((52.5205, 13.4050), (cafe.Location.Latitude, cafe.Location.Longitude));
+			Assert.Equal (new [] { "cafe" }, cafe.Categories);
+			Assert.Equal (("Main Street 1", "+49 30 1234"), (cafe.Address, cafe.Phone));
+			Assert.Null (found [1].Address);
+		}
+
+		[Fact]
+		public void PlacesAreFilteredByRadiusTermAndCategory ()
+		{
+			SetJavaProperty ("alnetro.si.placesFile", WriteDataFile (Places));
+			var service = new Yelp (Application.Context, "api-key");
+
+			Assert.Equal (new [] { "Corner Cafe" }, Search (service, 100).Select (p => p.Name));
+			Assert.Equal (4, Search (service, 1200).Count);
+			Assert.Equal (new [] { "Corner Cafe", "Cafe Far Away" }, Search (service, 2000, "CAFE").Select (p => p.Name));
+			Assert.Equal (new [] { "Book Shop", "City Museum" }, Search (service, 2000, null, new List<string> { "books", "museum" }).Select (p => p.Name));
+			Assert.Empty (Search (service, 2000, "cafe", new List<string> { "museum" }));
+			Refused ("radius must be positive: 0", () => Search (service, 0));
+			Refused ("No such point: 91.0", () => service.GetNearbyPOIs (new Java.Lang.Double (91), new Java.Lang.Double (0), new Java.Lang.Long (10), null, null));
+			Refused ("needs a latitude", () => service.GetNearbyPOIs (null, new Java.Lang.Double (0), new Java.Lang.Long (10), null, null));
+		}
+
 		[Fact]
 		public void APagePostsAndReadsItsConnections ()
 		{

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Android.OS;
 using Com.Alnetro.SI;
 using Com.Alnetro.SI.Types;
 using Com.Alnetro.SI.Interfaces;

@@ -2,9 +2,11 @@
 // No service of this stand-in implements it.
 package com.alnetro.si.interfaces;
 
+import com.alnetro.si.interfaces.basic.Authenticating;
+import com.alnetro.si.interfaces.platformspecific.Persistable;
 import com.alnetro.si.types.DateOfBirth;
 
-public interface Profile {
+public interface Profile extends Authenticating, Persistable {
     String getIdentifier();
 
     String getFullName();

@@ -2,10 +2,12 @@
 // social base (com.alnetro.si.services.base.SocialBase) does the work.
 package com.alnetro.si.interfaces;
 
+import com.alnetro.si.interfaces.basic.Authenticating;
+import com.alnetro.si.interfaces.platformspecific.Persistable;
 import java.io.InputStream;
 import java.util.List;
 
-public interface Social {
+public interface Social extends Authenticating, Persistable {
     List<String> getConnections();
 
     void postUpdate(String content);

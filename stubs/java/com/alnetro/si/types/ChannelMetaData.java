@@ -1,7 +1,7 @@
 // Stand-in for the SDK's channel of a video service: its identifier and name.
 package com.alnetro.si.types;
 
-public class ChannelMetaData {
+public class ChannelMetaData extends SandboxObject {
     private final String id;
     private final String name;
 

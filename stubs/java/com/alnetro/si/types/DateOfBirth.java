@@ -2,7 +2,7 @@
 // profile does not show it.
 package com.alnetro.si.types;
 
-public class DateOfBirth {
+public class DateOfBirth extends SandboxObject {
     private final Long day;
     private final Long month;
     private final Long year;

@@ -1,7 +1,7 @@
 // Stand-in for the SDK's video of a video service: identifier, title, description and channel.
 package com.alnetro.si.types;
 
-public class VideoMetaData {
+public class VideoMetaData extends SandboxObject {
     private final String id;
     private final String title;
     private final String description;
