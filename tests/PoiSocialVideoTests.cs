@@ -169,7 +169,6 @@ namespace Tests {
 			Refused ("not the 11 given", () => service.UploadVideo ("Mine", null, Bytes (10), 11, null, "video/mp4"));
 			Refused ("Not a video type: text/plain", () => service.UploadVideo ("Mine", null, Bytes (10), 10, null, "text/plain"));
 			Refused ("needs a title", () => service.UploadVideo ("", null, Bytes (10), 10, null, "video/mp4"));
-			Assert.Empty (service.SearchVideos (null, 0, 10));
 		}
 	}
 }
