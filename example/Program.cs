@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using Android.App;
 using Com.Alnetro.SI;
+using Com.Alnetro.SI.Services;
+using Com.Alnetro.SI.Types;
 
 // What an app does with the SDK, run against the stand-ins in stubs/.
 AlneTro.AppKey = "my-app-key";
@@ -10,3 +16,34 @@ try {
 } catch (Java.Lang.Throwable e) {
 	Console.WriteLine ("Key refused: " + e.Message);
 }
+
+// Data types: units, dates and a message card.
+var wind = new Velocity (10);
+Console.WriteLine ($"Wind: {wind.MetresPerSec} m/s = {wind.KiloMetresPerHour} km/h = {wind.Knot:F1} kn");
+var date = new Date ("1994-11-06T08:49:37Z");
+Console.WriteLine ($"Date: {date.RfcTime1123}, before today: {date.CompareTo (new Date ()) < 0}");
+var card = new MessageItem ("Offer", "Two for one", null, new [] { new MessageButton ("Buy", "https://shop.invalid/buy") });
+Console.WriteLine ($"Card: {card.Title} [{card.Buttons [0].Title}]");
+
+// Cloud storage: upload a file, list its folder, download it.
+var dropbox = new Dropbox (Application.Context, "my-client-id", "my-client-secret");
+byte [] note = Encoding.UTF8.GetBytes ("Hello, cloud");
+dropbox.CreateFolder ("/notes");
+dropbox.Upload ("/notes/hello.txt", new MemoryStream (note), note.Length, false);
+foreach (var item in dropbox.GetChildren ("/notes"))
+	Console.WriteLine (item.Path + " (" + item.Size + " bytes)");
+using (var reader = new StreamReader (dropbox.Download ("/notes/hello.txt")))
+	Console.WriteLine ("Downloaded: " + reader.ReadToEnd ());
+
+// Email lands in the outbox folder: Java system property alnetro.outbox, else <java.io.tmpdir>/alnetro-outbox.
+byte [] report = Encoding.UTF8.GetBytes ("total,42\n");
+new SendGrid (Application.Context, "my-sendgrid-key").SendEmail ("me@example.org", "Me", new List<string> { "you@example.org" },
+	"Report", "See attached.", null, null, null,
+	new List<Attachment> { new Attachment (new MemoryStream (report), "text/csv", "report.csv", report.Length) });
+Console.WriteLine ("Email delivered to the outbox");
+
+// Payment: a charge and its refund (no card network: the charge stays pending).
+var stripe = new Stripe (Application.Context, "my-secret-key");
+Charge charge = stripe.CreateCharge (new Java.Lang.Long (1500), "EUR", new CreditCard ("4242424242424242", 12, 2030, "123", "Ada", "Lovelace"));
+Refund refund = stripe.PartiallyRefundCharge (charge.Id, new Java.Lang.Long (500));
+Console.WriteLine ($"Charge {charge.Id}: {charge.Amount} {charge.Currency} {charge.Status}, refunded {refund.Amount}");

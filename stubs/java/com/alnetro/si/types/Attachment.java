@@ -3,7 +3,7 @@ package com.alnetro.si.types;
 
 import java.io.InputStream;
 
-public class Attachment {
+public class Attachment extends SandboxObject {
     private final InputStream content;
     private final String mimeType;
     private final String fileName;

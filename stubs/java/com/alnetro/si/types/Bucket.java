@@ -2,7 +2,7 @@
 // the storage gave it.
 package com.alnetro.si.types;
 
-public final class Bucket {
+public final class Bucket extends SandboxObject {
     private final String name;
     private final String identifier;
 

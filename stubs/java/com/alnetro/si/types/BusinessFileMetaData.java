@@ -1,7 +1,7 @@
 // Stand-in for the SDK's data type that tells of a file in a business cloud storage bucket.
 package com.alnetro.si.types;
 
-public final class BusinessFileMetaData {
+public final class BusinessFileMetaData extends SandboxObject {
     private final String fileName;
     private final long size;
     private final long lastModified;

@@ -1,7 +1,7 @@
 // Stand-in for the SDK's data type that tells of a file or folder in a cloud storage.
 package com.alnetro.si.types;
 
-public final class CloudMetaData {
+public final class CloudMetaData extends SandboxObject {
     private final String path;
     private final String name;
     private final long size;

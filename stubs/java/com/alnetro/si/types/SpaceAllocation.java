@@ -1,7 +1,7 @@
 // Stand-in for the SDK's data type that tells how much of a cloud storage is used.
 package com.alnetro.si.types;
 
-public final class SpaceAllocation {
+public final class SpaceAllocation extends SandboxObject {
     private final long used;
     private final long total;
 
