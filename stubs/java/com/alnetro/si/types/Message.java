@@ -5,7 +5,7 @@ import java.util.ArrayList;
 import java.util.Collections;
 import java.util.List;
 
-public class Message {
+public class Message extends SandboxObject {
     private final String messageId;
     private final String chatId;
     private final String senderId;

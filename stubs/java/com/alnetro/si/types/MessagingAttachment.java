@@ -4,7 +4,7 @@ package com.alnetro.si.types;
 
 import java.io.InputStream;
 
-public class MessagingAttachment {
+public class MessagingAttachment extends SandboxObject {
     private final String id;
     private final String contentType;
     private final String mimeType;
