@@ -47,3 +47,18 @@ var stripe = new Stripe (Application.Context, "my-secret-key");
 Charge charge = stripe.CreateCharge (new Java.Lang.Long (1500), "EUR", new CreditCard ("4242424242424242", 12, 2030, "123", "Ada", "Lovelace"));
 Refund refund = stripe.PartiallyRefundCharge (charge.Id, new Java.Lang.Long (500));
 Console.WriteLine ($"Charge {charge.Id}: {charge.Amount} {charge.Currency} {charge.Status}, refunded {refund.Amount}");
+
+// Business cloud storage: a bucket, a file in it, listed by prefix and read back.
+var s3 = new AmazonS3 (Application.Context, "access-key-id", "secret-access-key", "eu-west-1");
+Bucket bucket = s3.CreateBucket ("reports");
+byte [] sales = Encoding.UTF8.GetBytes ("region,sales\nnorth,12\n");
+s3.UploadFile (bucket, "2024/q1.csv", new MemoryStream (sales), sales.Length);
+foreach (var file in s3.ListFilesWithPrefix (bucket, "2024/"))
+	Console.WriteLine ($"{file.FileName}: {file.Size} bytes");
+
+// Messaging: a message and a file sent, the file downloaded again.
+var telegram = new Telegram (Application.Context, "BOT_TOKEN", "https://bot.invalid/hook");
+Message hello = telegram.SendMessage ("chat", "hello");
+Console.WriteLine ($"{hello.MessageId}: {hello.SenderId} -> {hello.ChatId}: {hello.MessageText}");
+Message sent = telegram.SendFile ("chat", "the report", null, new MemoryStream (sales), null, "q1.csv", sales.Length);
+Console.WriteLine ("Attachment: " + new StreamReader (telegram.DownloadContent (sent.Attachments [0]).Stream).ReadLine ());
