@@ -3,6 +3,16 @@
 // machine's account (user.name).
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.types.AdvancedRequestResponse;
+import com.alnetro.si.types.AdvancedRequestSpecification;
+import java.io.BufferedInputStream;
+import java.io.IOException;
+import java.io.InputStream;
+import java.io.OutputStream;
+import java.net.HttpURLConnection;
+import java.net.URL;
+import java.util.HashMap;
+import java.util.Map;
 import org.json.JSONException;
 import org.json.JSONObject;
 
@@ -61,6 +71,59 @@ public abstract class Service {
             advancedAuthentication = state.getBoolean("advancedAuthentication");
         } catch (JSONException | NullPointerException e) {
             throw new IllegalArgumentException("Not a saved state of " + getClass().getName(), e);
+        }
+    }
+
+    /** The system property holding the base URL that advanced requests put before their URL. */
+    public static final String BASE_URL_PROPERTY = "alnetro.si.baseUrl";
+
+    /**
+     * Makes the HTTP request the specification describes. The authorization is the signed-in
+     * user as a bearer token; with error checking on, a status of 400 or more throws.
+     */
+    public AdvancedRequestResponse advancedRequest(AdvancedRequestSpecification specification) throws IOException {
+        String url = specification.getUrl();
+        if (specification.getAppendBaseUrl()) {
+            String baseUrl = System.getProperty(BASE_URL_PROPERTY);
+            if (baseUrl == null) {
+                throw new IllegalStateException("No base URL: the system property " + BASE_URL_PROPERTY + " is not set");
+            }
+            url = baseUrl + url;
+        }
+        HttpURLConnection connection = (HttpURLConnection) new URL(url).openConnection();
+        try {
+            connection.setRequestMethod(specification.getMethod());
+            if (specification.getAppendAuthorization()) {
+                connection.setRequestProperty("Authorization", "Bearer " + signedInUser());
+            }
+            for (Map.Entry<String, String> header : specification.getHeaders().entrySet()) {
+                connection.setRequestProperty(header.getKey(), header.getValue());
+            }
+            InputStream body = specification.getBody();
+            if (body != null) {
+                connection.setDoOutput(true);
+                try (OutputStream out = connection.getOutputStream()) {
+                    body.transferTo(out);
+                }
+            }
+            int status = connection.getResponseCode();
+            InputStream answer = status < 400 ? connection.getInputStream() : connection.getErrorStream();
+            HashMap<String, String> headers = new HashMap<>();
+            connection.getHeaderFields().forEach((name, values) -> {
+                if (name != null) {
+                    headers.put(name, String.join(", ", values));
+                }
+            });
+            AdvancedRequestResponse response = new AdvancedRequestResponse();
+            response.setStatus(status);
+            response.setHeaders(headers);
+            response.setBody(new BufferedInputStream(answer == null ? InputStream.nullInputStream() : answer));
+            if (specification.getCheckErrors() && status >= 400) {
+                throw new IOException("HTTP " + status + " from " + url + ": " + response.getBodyAsString());
+            }
+            return response;
+        } finally {
+            connection.disconnect();
         }
     }
 }
