@@ -20,7 +20,7 @@ import org.w3c.dom.Element;
 import org.w3c.dom.Node;
 import org.xml.sax.SAXException;
 
-public class AdvancedRequestResponse {
+public class AdvancedRequestResponse extends SandboxObject {
     private int status;
     private HashMap<String, String> headers = new HashMap<>();
     private byte[] body = new byte[0];

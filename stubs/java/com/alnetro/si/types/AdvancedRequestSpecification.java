@@ -12,7 +12,7 @@ import java.util.Map;
 import org.json.JSONException;
 import org.json.JSONObject;
 
-public class AdvancedRequestSpecification {
+public class AdvancedRequestSpecification extends SandboxObject {
     private final String url;
     private String method = "GET";
     private Map<String, String> headers = new HashMap<>();
