@@ -2,9 +2,10 @@
 package com.alnetro.si.services;
 
 import android.content.Context;
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.services.base.SMSBase;
 
-public class Nexmo extends SMSBase {
+public class Nexmo extends SMSBase implements AdvancedRequestSupporter {
     public Nexmo(Context context, String clientId, String clientSecret) {
         super(context, clientId, clientSecret);
     }

@@ -2,9 +2,10 @@
 package com.alnetro.si.services;
 
 import android.content.Context;
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.services.base.SMSBase;
 
-public class Twilio extends SMSBase {
+public class Twilio extends SMSBase implements AdvancedRequestSupporter {
     public Twilio(Context context, String accountSid, String authToken) {
         super(context, accountSid, authToken);
     }

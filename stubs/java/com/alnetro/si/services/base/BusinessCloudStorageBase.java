@@ -4,6 +4,7 @@
 // or longer than the size it was announced with.
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.interfaces.BusinessCloudStorage;
 import com.alnetro.si.types.Bucket;
 import com.alnetro.si.types.BusinessFileMetaData;
@@ -18,7 +19,7 @@ import java.util.Map;
 import java.util.TreeMap;
 import java.util.UUID;
 
-public abstract class BusinessCloudStorageBase extends Service implements BusinessCloudStorage {
+public abstract class BusinessCloudStorageBase extends Service implements BusinessCloudStorage, AdvancedRequestSupporter {
     private static final class StoredFile {
         final byte[] content;
         final long lastModified;

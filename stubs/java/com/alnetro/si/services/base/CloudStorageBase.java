@@ -3,6 +3,7 @@
 // storage keeps: paths start at "/", a parent folder must exist, nothing is overwritten unasked.
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.interfaces.CloudStorage;
 import com.alnetro.si.interfaces.basic.Authenticating;
 import com.alnetro.si.interfaces.platformspecific.Persistable;
@@ -25,7 +26,7 @@ import java.util.Map;
 import java.util.TreeMap;
 import javax.imageio.ImageIO;
 
-public abstract class CloudStorageBase extends Service implements CloudStorage, Authenticating, Persistable {
+public abstract class CloudStorageBase extends Service implements CloudStorage, Authenticating, Persistable, AdvancedRequestSupporter {
     /** Bytes one storage holds. */
     private static final long QUOTA = 2L << 30;
     /** Longest side of a thumbnail, in pixels. */

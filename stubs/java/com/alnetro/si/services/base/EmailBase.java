@@ -2,6 +2,7 @@
 // included, into the outbox, refusing one without a sender or recipient as a vendor would.
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.interfaces.Email;
 import com.alnetro.si.types.Attachment;
 import java.io.IOException;
@@ -12,7 +13,7 @@ import org.json.JSONArray;
 import org.json.JSONException;
 import org.json.JSONObject;
 
-public abstract class EmailBase extends Service implements Email {
+public abstract class EmailBase extends Service implements Email, AdvancedRequestSupporter {
 
     protected EmailBase(Object... settings) {
         super(settings);

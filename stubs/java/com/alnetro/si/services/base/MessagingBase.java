@@ -12,6 +12,7 @@
 // ones, so downloadContent gives their content back too.
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.interfaces.Messaging;
 import com.alnetro.si.types.Message;
 import com.alnetro.si.types.MessageItem;
@@ -33,7 +34,7 @@ import org.json.JSONArray;
 import org.json.JSONException;
 import org.json.JSONObject;
 
-public abstract class MessagingBase extends Service implements Messaging {
+public abstract class MessagingBase extends Service implements Messaging, AdvancedRequestSupporter {
     private static final String OCTET_STREAM = "application/octet-stream";
 
     private static final class Content {

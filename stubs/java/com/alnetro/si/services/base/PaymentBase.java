@@ -3,6 +3,7 @@
 // is ever reported as settled money ("pending").
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.interfaces.Payment;
 import com.alnetro.si.types.Charge;
 import com.alnetro.si.types.CreditCard;
@@ -14,7 +15,7 @@ import java.util.LinkedHashMap;
 import java.util.List;
 import java.util.Map;
 
-public abstract class PaymentBase extends Service implements Payment {
+public abstract class PaymentBase extends Service implements Payment, AdvancedRequestSupporter {
     private static final String PENDING = "pending";
 
     private final Map<String, Charge> charges = new LinkedHashMap<>();
