@@ -9,9 +9,7 @@ import com.alnetro.si.interfaces.BusinessCloudStorage;
 import com.alnetro.si.types.Bucket;
 import com.alnetro.si.types.BusinessFileMetaData;
 import java.io.ByteArrayInputStream;
-import java.io.IOException;
 import java.io.InputStream;
-import java.io.UncheckedIOException;
 import java.util.ArrayList;
 import java.util.LinkedHashMap;
 import java.util.List;
@@ -75,15 +73,7 @@ public abstract class BusinessCloudStorageBase extends Service implements Busine
     @Override
     public void uploadFile(Bucket bucket, String name, InputStream stream, long size) {
         StoredBucket stored = stored(bucket);
-        byte[] content;
-        try {
-            content = stream.readAllBytes();
-        } catch (IOException e) {
-            throw new UncheckedIOException(e);
-        }
-        if (content.length != size) {
-            throw new IllegalArgumentException("The stream has " + content.length + " bytes, not " + size);
-        }
+        byte[] content = readAll(stream, size);
         stored.files.put(name, new StoredFile(content, System.currentTimeMillis()));
     }
 

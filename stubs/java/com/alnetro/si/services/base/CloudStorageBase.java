@@ -63,15 +63,7 @@ public abstract class CloudStorageBase extends Service implements CloudStorage, 
             throw new IllegalArgumentException("Already exists: " + path);
         }
         folder(parent(path));
-        byte[] content;
-        try {
-            content = stream.readAllBytes();
-        } catch (IOException e) {
-            throw new UncheckedIOException(e);
-        }
-        if (content.length != size) {
-            throw new IllegalArgumentException("The stream has " + content.length + " bytes, not " + size);
-        }
+        byte[] content = readAll(stream, size);
         if (used() - (old == null ? 0 : old.content.length) + size > QUOTA) {
             throw new IllegalStateException("Not enough space for " + path);
         }

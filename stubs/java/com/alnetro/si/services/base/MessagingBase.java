@@ -183,12 +183,4 @@ public abstract class MessagingBase extends Service implements Messaging, Advanc
         }
         return chatId;
     }
-
-    private static byte[] readAll(InputStream stream) {
-        try (InputStream in = stream) {
-            return in.readAllBytes();
-        } catch (IOException e) {
-            throw new UncheckedIOException(e);
-        }
-    }
 }

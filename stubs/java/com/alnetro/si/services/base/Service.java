@@ -9,6 +9,7 @@ import java.io.BufferedInputStream;
 import java.io.IOException;
 import java.io.InputStream;
 import java.io.OutputStream;
+import java.io.UncheckedIOException;
 import java.net.HttpURLConnection;
 import java.net.URL;
 import java.util.HashMap;
@@ -125,5 +126,23 @@ public abstract class Service {
         } finally {
             connection.disconnect();
         }
+    }
+
+    /** All the bytes of a stream, which is closed after. */
+    protected static byte[] readAll(InputStream stream) {
+        try (InputStream in = stream) {
+            return in.readAllBytes();
+        } catch (IOException e) {
+            throw new UncheckedIOException(e);
+        }
+    }
+
+    /** All the bytes of a stream, refused where they are not the size the caller gave. */
+    protected static byte[] readAll(InputStream stream, long size) {
+        byte[] content = readAll(stream);
+        if (content.length != size) {
+            throw new IllegalArgumentException("The stream has " + content.length + " bytes, not " + size);
+        }
+        return content;
     }
 }
