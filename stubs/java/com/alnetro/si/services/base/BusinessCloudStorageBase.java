@@ -4,13 +4,12 @@
 // or longer than the size it was announced with.
 package com.alnetro.si.services.base;
 
+import com.alnetro.si.interfaces.AdvancedRequestSupporter;
 import com.alnetro.si.interfaces.BusinessCloudStorage;
 import com.alnetro.si.types.Bucket;
 import com.alnetro.si.types.BusinessFileMetaData;
 import java.io.ByteArrayInputStream;
-import java.io.IOException;
 import java.io.InputStream;
-import java.io.UncheckedIOException;
 import java.util.ArrayList;
 import java.util.LinkedHashMap;
 import java.util.List;
@@ -18,7 +17,7 @@ import java.util.Map;
 import java.util.TreeMap;
 import java.util.UUID;
 
-public abstract class BusinessCloudStorageBase extends Service implements BusinessCloudStorage {
+public abstract class BusinessCloudStorageBase extends Service implements BusinessCloudStorage, AdvancedRequestSupporter {
     private static final class StoredFile {
         final byte[] content;
         final long lastModified;
@@ -74,15 +73,7 @@ public abstract class BusinessCloudStorageBase extends Service implements Busine
     @Override
     public void uploadFile(Bucket bucket, String name, InputStream stream, long size) {
         StoredBucket stored = stored(bucket);
-        byte[] content;
-        try {
-            content = stream.readAllBytes();
-        } catch (IOException e) {
-            throw new UncheckedIOException(e);
-        }
-        if (content.length != size) {
-            throw new IllegalArgumentException("The stream has " + content.length + " bytes, not " + size);
-        }
+        byte[] content = readAll(stream, size);
         stored.files.put(name, new StoredFile(content, System.currentTimeMillis()));
     }
 
