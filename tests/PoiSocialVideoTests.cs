@@ -114,7 +114,7 @@ namespace Tests {
 			Refused ("Unknown page: Unknown Page", () => _ = page.Connections);
 			Refused ("needs some text", () => page.PostUpdate (" "));
 			Refused ("image is empty", () => page.PostImage ("nothing", new MemoryStream ()));
-			Refused ("not the 301 given", () => page.PostVideo ("short", Bytes (300), 301, "video/mp4"));
+			Refused ("300 bytes, not 301", () => page.PostVideo ("short", Bytes (300), 301, "video/mp4"));
 			Refused ("Not a video type: image/png", () => page.PostVideo ("picture", Bytes (300), 300, "image/png"));
 		}
 
@@ -166,7 +166,7 @@ namespace Tests {
 			Refused ("No such channel: someone-else", () => service.GetChannel ("someone-else"));
 			Refused ("No such channel: someone-else", () => service.ListVideosForChannel ("someone-else", 0, 10));
 			Refused ("Cannot upload to channel someone-else", () => service.UploadVideo ("Mine", null, Bytes (10), 10, "someone-else", "video/mp4"));
-			Refused ("not the 11 given", () => service.UploadVideo ("Mine", null, Bytes (10), 11, null, "video/mp4"));
+			Refused ("10 bytes, not 11", () => service.UploadVideo ("Mine", null, Bytes (10), 11, null, "video/mp4"));
 			Refused ("Not a video type: text/plain", () => service.UploadVideo ("Mine", null, Bytes (10), 10, null, "text/plain"));
 			Refused ("needs a title", () => service.UploadVideo ("", null, Bytes (10), 10, null, "video/mp4"));
 		}

@@ -73,7 +73,7 @@ public abstract class SocialBase extends Service implements Social {
     }
 
     public void postImage(String message, InputStream image) {
-        byte[] data = read(image);
+        byte[] data = readAll(image);
         if (data.length == 0) {
             throw new IllegalArgumentException("The image is empty");
         }
@@ -84,21 +84,6 @@ public abstract class SocialBase extends Service implements Social {
         if (mimeType == null || !mimeType.startsWith("video/")) {
             throw new IllegalArgumentException("Not a video type: " + mimeType);
         }
-        byte[] data = read(video);
-        if (data.length == 0 || data.length != size) {
-            throw new IllegalArgumentException("The video has " + data.length + " bytes, not the " + size + " given");
-        }
-        posts.add(new Post(signedInUser(), message, data, mimeType));
-    }
-
-    static byte[] read(InputStream stream) {
-        if (stream == null) {
-            throw new IllegalArgumentException("No data given");
-        }
-        try {
-            return stream.readAllBytes();
-        } catch (IOException e) {
-            throw new IllegalStateException("Cannot read the data", e);
-        }
+        posts.add(new Post(signedInUser(), message, readAll(video, size), mimeType));
     }
 }

@@ -50,10 +50,7 @@ public abstract class VideoBase extends Service implements Video {
         if (channelId != null && !channelId.equals(own)) {
             throw new IllegalArgumentException("Cannot upload to channel " + channelId + ", only to " + own);
         }
-        byte[] data = SocialBase.read(stream);
-        if (data.length == 0 || data.length != size) {
-            throw new IllegalArgumentException("The video has " + data.length + " bytes, not the " + size + " given");
-        }
+        readAll(stream, size);
         VideoMetaData video = new VideoMetaData(UUID.randomUUID().toString(), title, description, own);
         videos.put(video.getId(), video);
         return video;
