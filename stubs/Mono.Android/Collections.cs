@@ -21,7 +21,7 @@ namespace Android.Runtime {
 				id_ctor = JNIEnv.GetMethodID (c, "<init>", "()V");
 				id_add = JNIEnv.GetMethodID (c, "add", "(Ljava/lang/Object;)Z");
 			}
-			IntPtr list = JNIEnv.StartCreateInstance (c, id_ctor, null);
+			IntPtr list = JNIEnv.StartCreateInstance (c, id_ctor, (JValue*) null);
 			foreach (object item in items) {
 				JValue arg = new JValue (JavaConvert.ToLocalJniHandle (item));
 				JNIEnv.CallBooleanMethod (list, id_add, &arg);
@@ -76,7 +76,7 @@ namespace Android.Runtime {
 				id_ctor = JNIEnv.GetMethodID (c, "<init>", "()V");
 				id_put = JNIEnv.GetMethodID (c, "put", "(Ljava/lang/Object;Ljava/lang/Object;)Ljava/lang/Object;");
 			}
-			IntPtr map = JNIEnv.StartCreateInstance (c, id_ctor, null);
+			IntPtr map = JNIEnv.StartCreateInstance (c, id_ctor, (JValue*) null);
 			JValue* args = stackalloc JValue [2];
 			foreach (DictionaryEntry entry in items) {
 				IntPtr key = JavaConvert.ToLocalJniHandle (entry.Key), value = JavaConvert.ToLocalJniHandle (entry.Value);

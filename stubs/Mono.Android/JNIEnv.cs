@@ -203,7 +203,7 @@ namespace Android.Runtime {
 			// NewObjectA already ran the constructor.
 		}
 
-		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId) => StartCreateInstance (jclass, constructorId, null);
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId) => StartCreateInstance (jclass, constructorId, (JValue*) null);
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId) {}
 
 		const string NoAcw = "Managed subclasses of Java types need generated Java callable wrappers, which this runtime does not make.";
@@ -211,8 +211,18 @@ namespace Android.Runtime {
 			=> throw new NotSupportedException (NoAcw);
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 			=> throw new NotSupportedException (NoAcw);
-		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, null);
-		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, null);
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature) => StartCreateInstance (type, jniCtorSignature, (JValue*) null);
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, (JValue*) null);
+		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters)
+		{
+			fixed (JValue* p = constructorParameters)
+				return StartCreateInstance (jclass, constructorId, p);
+		}
+		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue [] constructorParameters) {}
+		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue [] constructorParameters)
+			=> throw new NotSupportedException (NoAcw);
+		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, params JValue [] constructorParameters)
+			=> throw new NotSupportedException (NoAcw);
 
 		public static IntPtr NewString (string text)
 		{

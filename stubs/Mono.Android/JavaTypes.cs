@@ -163,7 +163,7 @@ namespace Android.App {
 			get {
 				if (context == null) {
 					IntPtr c = JNIEnv.FindClass ("android/app/Application");
-					context = new Application (JNIEnv.StartCreateInstance (c, JNIEnv.GetMethodID (c, "<init>", "()V"), null), JniHandleOwnership.TransferLocalRef);
+					context = new Application (JNIEnv.StartCreateInstance (c, JNIEnv.GetMethodID (c, "<init>", "()V"), (JValue*) null), JniHandleOwnership.TransferLocalRef);
 					JNIEnv.DeleteGlobalRef (c);
 				}
 				return context;
