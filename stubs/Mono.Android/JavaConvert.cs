@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 
 namespace Android.Runtime {
 
@@ -76,6 +77,9 @@ namespace Android.Runtime {
 					return JavaList.FromJniHandle (handle, JniHandleOwnership.DoNotTransfer);
 				if (type == typeof (IDictionary))
 					return JavaDictionary.FromJniHandle (handle, JniHandleOwnership.DoNotTransfer);
+				if (type.IsGenericType && type.GetGenericTypeDefinition () == typeof (IList<>))
+					return typeof (JavaList).GetMethod ("Read", BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod (type.GetGenericArguments ())
+						.Invoke (null, new object [] { handle, JniHandleOwnership.DoNotTransfer });
 				throw new NotSupportedException ("No managed type for " + type);
 			} finally {
 				JNIEnv.Release (handle, transfer);
