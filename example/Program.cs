@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Text;
 using Android.App;
+using Android.Runtime;
 using Com.Alnetro.SI;
+using Com.Alnetro.SI.Servicecode;
 using Com.Alnetro.SI.Services;
 using Com.Alnetro.SI.Types;
 
@@ -62,3 +64,19 @@ Message hello = telegram.SendMessage ("chat", "hello");
 Console.WriteLine ($"{hello.MessageId}: {hello.SenderId} -> {hello.ChatId}: {hello.MessageText}");
 Message sent = telegram.SendFile ("chat", "the report", null, new MemoryStream (sales), null, "q1.csv", sales.Length);
 Console.WriteLine ("Attachment: " + new StreamReader (telegram.DownloadContent (sent.Attachments [0]).Stream).ReadLine ());
+
+// Video: an upload on the signed-in user's own channel, found again by search.
+var youTube = new YouTube (Application.Context, "api-key");
+VideoMetaData video = youTube.UploadVideo ("Harbour at dawn", "Boats leaving", new MemoryStream (new byte [500]), 500, null, "video/mp4");
+Console.WriteLine ($"{video.Title} on {youTube.GetChannel (video.ChannelId).Name}: {youTube.SearchVideos ("boats", 0, 10).Count} found");
+
+// Service code: a function is a list of lines, each a command ID and its operands ("$P0" is parameter 0).
+var code = new Dictionary<string, Java.Lang.Object []> {
+	["greet"] = new [] { Line ("string.upperCase", "$P0", "$P1"), Line ("hash.sha256", "$P2", "$P0") },
+};
+var parameters = new Java.Lang.Object [] { null, new Java.Lang.Object (JNIEnv.NewString ("hello"), JniHandleOwnership.TransferLocalRef), null };
+new Interpreter (code).CallFunction ("greet", parameters);
+Console.WriteLine ("Service code: " + parameters [0] + " " + parameters [2]);
+
+static Java.Lang.Object Line (params object [] items)
+	=> new Java.Lang.Object (JNIEnv.NewArray (items), JniHandleOwnership.TransferLocalRef);
