@@ -7,7 +7,6 @@ using System.Text;
 using System.Text.Json;
 using System.Threading;
 using Android.App;
-using Android.Runtime;
 using Com.Alnetro.SI.Services;
 using Com.Alnetro.SI.Types;
 using Xunit;
@@ -19,7 +18,7 @@ namespace Tests {
 	/// property alnetro.si.baseUrl) at it. The server answers /missing with 404, echoes the body
 	/// of /echo, and answers anything else with JSON telling what arrived.
 	/// </summary>
-	public unsafe class AdvancedRequestTests : IDisposable {
+	public class AdvancedRequestTests : IDisposable {
 
 		readonly HttpListener server = new HttpListener ();
 		readonly string baseUrl;
@@ -34,12 +33,7 @@ namespace Tests {
 			server.Start ();
 			new Thread (Serve) { IsBackground = true }.Start ();
 
-			IntPtr system = JNIEnv.FindClass ("java/lang/System");
-			IntPtr setProperty = JNIEnv.GetStaticMethodID (system, "setProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
-			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue (JNIEnv.NewString ("alnetro.si.baseUrl"));
-			args [1] = new JValue (JNIEnv.NewString (baseUrl));
-			JNIEnv.DeleteLocalRef (JNIEnv.CallStaticObjectMethod (system, setProperty, args));
+			JavaSystem.SetProperty ("alnetro.si.baseUrl", baseUrl);
 		}
 
 		void Serve ()

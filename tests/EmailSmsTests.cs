@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Text.Json;
 using Android.App;
-using Android.Runtime;
 using Com.Alnetro.SI.Interfaces;
 using Com.Alnetro.SI.Services;
 using Com.Alnetro.SI.Types;
@@ -19,23 +18,12 @@ namespace Tests {
 
 		public EmailSmsTests ()
 		{
-			SetOutbox (outbox);
+			JavaSystem.SetProperty ("alnetro.outbox", outbox);
 		}
 
 		public void Dispose ()
 		{
 			Directory.Delete (outbox, true);
-		}
-
-		static unsafe void SetOutbox (string folder)
-		{
-			IntPtr system = JNIEnv.FindClass ("java/lang/System");
-			IntPtr setProperty = JNIEnv.GetStaticMethodID (system, "setProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
-			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue (JNIEnv.NewString ("alnetro.outbox"));
-			args [1] = new JValue (JNIEnv.NewString (folder));
-			JNIEnv.DeleteLocalRef (JNIEnv.CallStaticObjectMethod (system, setProperty, args));
-			JNIEnv.DeleteGlobalRef (system);
 		}
 
 		/// <summary>The one message in the outbox, taken out of it.</summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Android.App;
-using Android.Runtime;
 using Com.Alnetro.SI.Interfaces;
 using Com.Alnetro.SI.Services;
 using Com.Alnetro.SI.Types;
@@ -12,21 +11,6 @@ using Xunit;
 namespace Tests {
 
 	public class PoiSocialVideoTests {
-
-		/// <summary>Sets a Java system property, as an app sets the stand-in's data file.</summary>
-		static unsafe void SetJavaProperty (string name, string value)
-		{
-			IntPtr system = JNIEnv.FindClass ("java/lang/System");
-			IntPtr native_name = JNIEnv.NewString (name);
-			IntPtr native_value = JNIEnv.NewString (value);
-			JValue* args = stackalloc JValue [2];
-			args [0] = new JValue (native_name);
-			args [1] = new JValue (native_value);
-			JNIEnv.DeleteLocalRef (JNIEnv.CallStaticObjectMethod (system, JNIEnv.GetStaticMethodID (system, "setProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;"), args));
-			JNIEnv.DeleteLocalRef (native_name);
-			JNIEnv.DeleteLocalRef (native_value);
-			JNIEnv.DeleteGlobalRef (system);
-		}
 
 		static string WriteDataFile (string json)
 		{
@@ -64,7 +48,7 @@ namespace Tests {
 		[MemberData (nameof (PlacesServices))]
 		public void NearbyPlacesComeNearestFirst (Func<IPointsOfInterest> create)
 		{
-			SetJavaProperty ("alnetro.si.placesFile", WriteDataFile (Places));
+			JavaSystem.SetProperty ("alnetro.si.placesFile", WriteDataFile (Places));
 
 			IList<POI> found = Search (create (), 500);
 
@@ -79,7 +63,7 @@ namespace Tests {
 		[Fact]
 		public void PlacesAreFilteredByRadiusTermAndCategory ()
 		{
-			SetJavaProperty ("alnetro.si.placesFile", WriteDataFile (Places));
+			JavaSystem.SetProperty ("alnetro.si.placesFile", WriteDataFile (Places));
 			var service = new Yelp (Application.Context, "api-key");
 
 			Assert.Equal (new [] { "Corner Cafe" }, Search (service, 100).Select (p => p.Name));
@@ -95,7 +79,7 @@ namespace Tests {
 		[Fact]
 		public void APagePostsAndReadsItsConnections ()
 		{
-			SetJavaProperty ("alnetro.si.connectionsFile", WriteDataFile ("{\"Corner Cafe\": [\"alice\", \"bob\"], \"Other\": [\"carol\"]}"));
+			JavaSystem.SetProperty ("alnetro.si.connectionsFile", WriteDataFile ("{\"Corner Cafe\": [\"alice\", \"bob\"], \"Other\": [\"carol\"]}"));
 			ISocial page = new FacebookPage (Application.Context, "Corner Cafe", "client-id", "client-secret", "http://localhost/auth", "state", new List<string> { "pages_manage_posts" });
 
 			page.PostUpdate ("Open until eight today");
@@ -108,7 +92,7 @@ namespace Tests {
 		[Fact]
 		public void APageRefusesWhatTheServiceRefuses ()
 		{
-			SetJavaProperty ("alnetro.si.connectionsFile", WriteDataFile ("{\"Corner Cafe\": []}"));
+			JavaSystem.SetProperty ("alnetro.si.connectionsFile", WriteDataFile ("{\"Corner Cafe\": []}"));
 			var page = new FacebookPage (Application.Context, "Unknown Page", "client-id", "client-secret");
 
 			Refused ("Unknown page: Unknown Page", () => _ = page.Connections);
