@@ -4,9 +4,6 @@ package com.alnetro.si.servicecode.commands.hash;
 
 import com.alnetro.si.servicecode.Sandbox;
 import com.alnetro.si.servicecode.commands.Command;
-import java.nio.charset.StandardCharsets;
-import java.security.MessageDigest;
-import java.security.NoSuchAlgorithmException;
 
 public class Md5 implements Command {
     public static final String COMMAND_ID = "hash.md5";
@@ -16,16 +13,6 @@ public class Md5 implements Command {
     }
 
     public void execute(Sandbox environment, Object[] parameters) {
-        Object data = Command.value(environment, parameters, 1);
-        byte[] bytes = data instanceof byte[] ? (byte[]) data : String.valueOf(data).getBytes(StandardCharsets.UTF_8);
-        try {
-            StringBuilder hex = new StringBuilder();
-            for (byte b : MessageDigest.getInstance("MD5").digest(bytes)) {
-                hex.append(String.format("%02x", b));
-            }
-            Command.result(environment, parameters, hex.toString());
-        } catch (NoSuchAlgorithmException e) {
-            throw new IllegalStateException(e);
-        }
+        Digest.execute(environment, parameters, "MD5");
     }
 }
