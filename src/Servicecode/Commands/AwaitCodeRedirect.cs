@@ -238,9 +238,9 @@ namespace Com.Alnetro.SI.Servicecode.Commands {
 				if (parameters != null) {
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

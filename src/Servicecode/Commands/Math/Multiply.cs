@@ -159,11 +159,11 @@ namespace Com.Alnetro.SI.Servicecode.Commands.Math {
 					// throws; on null parameters no copy or local-ref release happens.
 					global::Android.Runtime.JNIEnv.CopyArray (native_parameters, parameters);
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the managed arguments reachable until the Java call has finished with
-					// their handles.
-					global::System.GC.KeepAlive (environment);
-					global::System.GC.KeepAlive (parameters);
 				}
+				// Keeps the managed arguments reachable until the Java call has finished with
+				// their handles.
+				global::System.GC.KeepAlive (environment);
+				global::System.GC.KeepAlive (parameters);
 			}
 		}
 

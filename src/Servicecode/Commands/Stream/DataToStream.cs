@@ -161,11 +161,11 @@ namespace Com.Alnetro.SI.Servicecode.Commands.Stream
 				if (parameters != null) {
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps both managed objects reachable until the Java call has returned, so
-					// their handles stay valid during it.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps both managed objects reachable until the Java call has returned, so
+				// their handles stay valid during it.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

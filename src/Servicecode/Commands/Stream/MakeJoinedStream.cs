@@ -156,11 +156,11 @@ namespace Com.Alnetro.SI.Servicecode.Commands.Stream
 				if (parameters != null) {
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the wrappers alive until the native call is finished, so their handles
-					// stay valid during it.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps the wrappers alive until the native call is finished, so their handles
+				// stay valid during it.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

@@ -156,11 +156,11 @@ namespace Com.Alnetro.SI.Servicecode.Commands.Stream
 				if (parameters != null) {
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the managed objects reachable until the Java call has returned, so
-					// their handles stay valid.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps the managed objects reachable until the Java call has returned, so
+				// their handles stay valid.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

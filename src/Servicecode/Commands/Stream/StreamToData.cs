@@ -154,11 +154,11 @@ namespace Com.Alnetro.SI.Servicecode.Commands.Stream
 				if (parameters != null) {
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps both managed objects alive until the Java call has finished, so their
-					// handles stay valid.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps both managed objects alive until the Java call has finished, so their
+				// handles stay valid.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

@@ -139,9 +139,9 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String {
 					// reference is deleted.
 					JNIEnv.CopyArray<global::Java.Lang.Object> (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 	}

@@ -154,13 +154,13 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String {
 				}
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Lcom/alnetro/si/servicecode/Sandbox;[Ljava/lang/Object;)V"), __args);
 			} finally {
-				// Each cleanup step runs only when parameters is non-null.
+				// Copy-back and release run only when parameters is non-null.
 				if (parameters != null) {
 					JNIEnv.CopyArray<global::Java.Lang.Object> (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 	}

@@ -179,15 +179,15 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 				if (parameters != null) {
 					// The copy back runs even when the Java call throws, so elements the Java side
 					// already wrote still reach the caller's array. When parameters is null, no
-					// copy back, reference release or keep-alive happens.
+					// copy back or reference release happens.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// The environment and parameters are kept reachable until the native call has
-					// returned. This stops the collector from finalizing a wrapper whose handle is
-					// still inside the argument block.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// The environment and parameters are kept reachable until the native call has
+				// returned. This stops the collector from finalizing a wrapper whose handle is
+				// still inside the argument block.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 
@@ -323,12 +323,12 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 			} finally {
 				if (parameters != null) {
 					// The copy back runs even if the Java call throws. A null parameters array
-					// skips the copy back, the release and the keep-alive.
+					// skips the copy back and the release.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 
@@ -466,9 +466,9 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 					// throws.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 
@@ -606,9 +606,9 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 					// exception from the Java call.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

@@ -160,10 +160,10 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 					// execute can report its results through parameters.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the arguments reachable until the Java call has returned.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps the arguments reachable until the Java call has returned.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

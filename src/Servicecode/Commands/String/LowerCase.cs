@@ -154,10 +154,10 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 					// parameters.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the arguments alive until the native call has finished.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps the arguments alive until the native call has finished.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

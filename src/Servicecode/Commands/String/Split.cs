@@ -153,10 +153,10 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 					// The Java command's writes into the array are copied back to the caller.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the arguments reachable until the Java call has returned.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps the arguments reachable until the Java call has returned.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

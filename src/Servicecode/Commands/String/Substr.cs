@@ -150,10 +150,10 @@ namespace Com.Alnetro.SI.Servicecode.Commands.String
 					// Copies the Java command's results back into the caller's array.
 					JNIEnv.CopyArray (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					// Keeps the arguments alive through the native call.
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				// Keeps the arguments alive through the native call.
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 

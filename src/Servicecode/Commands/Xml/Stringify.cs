@@ -139,14 +139,14 @@ namespace Com.Alnetro.SI.Servicecode.Commands.Xml {
 				}
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "execute", "(Lcom/alnetro/si/servicecode/Sandbox;[Ljava/lang/Object;)V"), __args);
 			} finally {
-				// Copy-back, release of the local reference and keep-alive all run only for a
-				// non-null parameters array.
+				// Copy-back and release of the local reference run only for a non-null parameters
+				// array.
 				if (parameters != null) {
 					JNIEnv.CopyArray<global::Java.Lang.Object> (native_parameters, parameters);
 					JNIEnv.DeleteLocalRef (native_parameters);
-					GC.KeepAlive (environment);
-					GC.KeepAlive (parameters);
 				}
+				GC.KeepAlive (environment);
+				GC.KeepAlive (parameters);
 			}
 		}
 
